@@ -151,7 +151,9 @@ namespace Peltafen.Compliance.SosModule.Banking
 
 		public Person Person { get; set; }
 		public SosCuenta Cuenta { get; set; }
+		[ForeignKey(nameof(EmpresaTransId))]
 		public Empresa Empresa { get; set; }
+		[ForeignKey(nameof(SucursalTransId))]
 		public Sucursal Sucursal { get; set; }
 
         #endregion

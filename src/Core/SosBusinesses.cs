@@ -1,0 +1,12 @@
+namespace Peltafen.Compliance.SosModule
+{
+    public enum SosBusinesses
+    {
+        Banking,
+        Alyc,
+        Psp,
+        Sgr,
+        Cva,
+        Concesionarios
+    }
+}

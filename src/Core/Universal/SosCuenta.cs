@@ -1,0 +1,8 @@
+using Abp.Domain.Entities;
+
+namespace Peltafen.Compliance.SosModule.Universal
+{
+    public class SosCuenta : Entity<long>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Domain.Entities;
+
+namespace Peltafen.Compliance.Parameterization.Geo
+{
+    public class Country : Entity<long>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Domain.Entities;
+
+namespace Peltafen.Compliance.People
+{
+    public class IdentificationType : Entity<long>
+    {
+    }
+}
