@@ -15,7 +15,7 @@ namespace Peltafen.Compliance.SosModule.Alyc {
     /// </summary>
     /// <remarks>Note: Embudo/Funnel/Pipeline</remarks>
     [Table("AlycBoleto", Schema = "Sos")]
-    [Index(new string[] { nameof(CodigoBoleto),nameof(TenantId) }, IsUnique = true, Name = "UK_SosAlycBoleto")]
+    [Index(nameof(CodigoBoleto), nameof(TenantId), IsUnique = true, Name = "UK_SosAlycBoleto")]
     public class SosAlycBoleto : FullAuditedEntity<long> {
         /// <summary>
         /// Empresa
