@@ -120,7 +120,7 @@ namespace Peltafen.Compliance.SosModule.Parametrization
 
         public int GetHashCode(SosAcumulatorConfiguration obj)
         {
-            return $"[{obj.Business.GetHashCode()}][{obj.Name}][{(int)obj.MantenerDiario}, {(int)obj.MantenerMensual}, {(int)obj.MantenerBimestral}, {(int)obj.MantenerTrimestral}, {(int)obj.MantenerCuatrimestral}, {(int)obj.MantenerSemestral}, {(int)obj.MantenerAnual}][{(obj.SkipPersonId ? 1 : 0)}][{obj.SerializedOpTypes}]".GetHashCode();
+            return $"[{obj.Business.GetHashCode()}][{obj.Name}][{obj.MantenerDiario}, {obj.MantenerMensual}, {obj.MantenerBimestral}, {obj.MantenerTrimestral}, {obj.MantenerCuatrimestral}, {obj.MantenerSemestral}, {obj.MantenerAnual}][{(obj.SkipPersonId ? 1 : 0)}][{obj.SerializedOpTypes}]".GetHashCode();
         }
     }
 }
