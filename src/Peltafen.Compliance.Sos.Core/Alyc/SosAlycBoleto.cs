@@ -49,7 +49,7 @@ namespace Peltafen.Compliance.SosModule.Alyc {
         public long CuentaId { get; set; }
 
         /// <summary>
-        /// Producto Universal (Crdito, Djoy, Plazo Fijo, Financiacin, TD crdito, TD dbito, etc)
+        /// Producto Universal (Crédito, Djoy, Plazo Fijo, Financiación, TD crédito, TD débito, etc)
         /// </summary>
         [Required]
         public long ProductoId { get; set; }

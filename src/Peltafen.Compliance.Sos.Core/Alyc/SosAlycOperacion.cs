@@ -13,7 +13,7 @@ using Peltafen.Compliance.SosModule.Universal;
 
 namespace Peltafen.Compliance.SosModule.Alyc {
     /// <summary>
-    /// Operacin
+    /// Operación
     /// </summary>
     [Table("AlycOperacion", Schema = "Sos")]
     public class SosAlycOperacion : CreationAuditedEntity<string> {
@@ -65,7 +65,7 @@ namespace Peltafen.Compliance.SosModule.Alyc {
         public string OperacionNro { get; set; }
 
         /// <summary>
-        /// Tipo Operacin
+        /// Tipo Operación
         /// </summary>
         [Required]
         public long OperacionTipoId { get; set; }
@@ -112,7 +112,7 @@ namespace Peltafen.Compliance.SosModule.Alyc {
         public long CuentaId { get; set; }
 
         /// <summary>
-        /// Producto Universal (Crdito, Djoy, Plazo Fijo, Financiacin, TD crdito, TD dbito, etc)
+        /// Producto Universal (Crédito, Djoy, Plazo Fijo, Financiación, TD crédito, TD débito, etc)
         /// </summary>
         public long? ProductoId { get; set; }
 
@@ -138,7 +138,7 @@ namespace Peltafen.Compliance.SosModule.Alyc {
         public long MonedaOperacionId { get; set; }
 
         /// <summary>
-        /// Monto de Operacion (en Moneda de Operacin)
+        /// Monto de Operacion (en Moneda de Operación)
         /// </summary>
         [Required]
         public decimal MontoMonedaOperacion { get; set; }
@@ -150,40 +150,40 @@ namespace Peltafen.Compliance.SosModule.Alyc {
         public decimal MontoMonedaLocal { get; set; }
 
         /// <summary>
-        /// Coeficiente de Conversion de Moneda Origen (de Moneda Operacin) a Moneda Local
+        /// Coeficiente de Conversion de Moneda Origen (de Moneda Operación) a Moneda Local
         /// </summary>
         public double? Coeficiente { get; set; }
 
         /// <summary>
-        /// Empresa Transaccin
+        /// Empresa Transacción
         /// </summary>
         [Required]
         public int EmpresaTransaccionId { get; set; }
 
         /// <summary>
-        /// Sucursal Transaccin
+        /// Sucursal Transacción
         /// </summary>
         public int? SucursalTransaccionId { get; set; }
 
         /// <summary>
-        /// Pas Transaccion
+        /// País Transaccion
         /// </summary>
         public long? PaisTransaccionId { get; set; }
 
         /// <summary>
-        /// Codigo del banco segn el estandar SWIFT
+        /// Codigo del banco según el estandar SWIFT
         /// </summary>
         [MaxLength(128)]
         public string CodigoSwift { get; set; }
 
         /// <summary>
-        /// Corresponde a la casa de cambio que da conformidad (ACK)de la operacin
+        /// Corresponde a la casa de cambio que da conformidad (ACK)de la operación
         /// </summary>
         [MaxLength(128)]
         public string BancoCorresponsal { get; set; }
 
         /// <summary>
-        /// Banco del pas de destino de la operacin, es el giro de la remesa
+        /// Banco del país de destino de la operación, es el giro de la remesa
         /// </summary>
         [MaxLength(128)]
         public string BancoGirado { get; set; }
@@ -269,7 +269,7 @@ namespace Peltafen.Compliance.SosModule.Alyc {
         public User OficialCuentaUser { get; set; }
 
         /// <summary>
-        /// Moneda de Operacin
+        /// Moneda de Operación
         /// </summary>
         public SosMoneda MonedaOperacion { get; set; }
 
